@@ -15,8 +15,7 @@ namespace Mt940.Models.CustomValidator
             if (value == null)//nie powinno nigdy wystąpic
                 return new ValidationResult("Brak wartości bool");
 
-            bool parsedBool = (bool)value;
-            if (!parsedBool)
+            if (!(bool)value)
             {
                 // Returns the message set on the attribute, so each use must give an ErrorMessage.
                 return new ValidationResult(ErrorMessage);
